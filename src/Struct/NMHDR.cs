@@ -11,7 +11,7 @@ namespace RalreRio.Win32.Struct
         internal nint hwndFrom;
 
         //Identifier of the control sending the message. (idFrom=hWnd of control)
-        internal int idFrom;
+        internal nint idFrom;
 
         //Notification code.
         internal int code;

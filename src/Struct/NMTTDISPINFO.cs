@@ -1,10 +1,12 @@
 using System;
+using System.Runtime.InteropServices;
 
 namespace RalreRio.Win32.Struct
 {
     /// <summary>
     /// contains information a tooltip control needs to display text for a tool. 
     /// </summary>
+    [StructLayout(LayoutKind.Sequential, CharSet = CharSet.Unicode)]
     internal struct NMTTDISPINFO {
         /// <summary>
         /// The header comes first so the struct can be read through a pointer to its notification
@@ -14,7 +16,8 @@ namespace RalreRio.Win32.Struct
 
         //str to be displayed
         internal nint lpszText;
-        internal nint szText;
+        [MarshalAs(UnmanagedType.ByValTStr, SizeConst = 80)]
+        internal string szText;
 
         //instance contain string resource
         internal nint hinst;
@@ -29,7 +32,7 @@ namespace RalreRio.Win32.Struct
         internal NMTTDISPINFO(int flags) {
             hdr = new NMHDR(0);
             lpszText = System.IntPtr.Zero;
-            szText = System.IntPtr.Zero;
+            szText = null;
             hinst = System.IntPtr.Zero;
 
             uFlags = 0;

@@ -31,6 +31,8 @@ namespace RalreRio.Win32.Tests
             info.hdr.idFrom = 42;
             info.hdr.code = -530;
             info.lpszText = LPSTR.LPSTR_TEXTCALLBACK;
+            info.szText = "Tip";
+            info.hinst = 0x5678;
             info.lParam = 7;
 
             IntPtr memory = Marshal.AllocHGlobal(Marshal.SizeOf<NMTTDISPINFO>());
@@ -38,12 +40,18 @@ namespace RalreRio.Win32.Tests
             {
                 Marshal.StructureToPtr(info, memory, false);
 
+                // Native layout: code follows two pointer-sized fields, hinst an 80-character buffer.
+                Assert.Equal(-530, Marshal.ReadInt32(memory, 2 * IntPtr.Size));
+                Assert.Equal(info.hinst, Marshal.ReadIntPtr(memory, Marshal.SizeOf<NMHDR>() + IntPtr.Size + 80 * 2));
+
                 NMHDR header = Marshal.PtrToStructure<NMHDR>(memory);
                 Assert.Equal(info.hdr, header);
 
                 NMTTDISPINFO back = Marshal.PtrToStructure<NMTTDISPINFO>(memory);
                 Assert.Equal(info.hdr, back.hdr);
                 Assert.Equal(info.lpszText, back.lpszText);
+                Assert.Equal("Tip", back.szText);
+                Assert.Equal(info.hinst, back.hinst);
                 Assert.Equal(info.lParam, back.lParam);
             }
             finally
