@@ -22,7 +22,7 @@ namespace RalreRio.Win32.Struct
         /// </summary>
         internal NMHDR(int flag)
         {
-            hwndFrom = System.IntPtr.Zero;
+            hwndFrom = IntPtr.Zero;
             idFrom = 0;
             code = 0;
         }

@@ -31,12 +31,12 @@ namespace RalreRio.Win32.Struct
         /// </summary>
         internal NMTTDISPINFO(int flags) {
             hdr = new NMHDR(0);
-            lpszText = System.IntPtr.Zero;
+            lpszText = IntPtr.Zero;
             szText = null;
-            hinst = System.IntPtr.Zero;
+            hinst = IntPtr.Zero;
 
             uFlags = 0;
-            lParam = System.IntPtr.Zero;
+            lParam = IntPtr.Zero;
         }
     }
 }
